@@ -176,7 +176,7 @@ namespace The.Holy.Bible
             xmldoc = new XmlDocument();
             try
             {
-                if ((tabSearch.SelectedTab == tabSearch.TabPages[0] && radOldText.Checked) || (tabSearch.SelectedTab == tabSearch.TabPages[1] && radBOldTranslation.Checked) || (tabSearch.SelectedTab == tabSearch.TabPages[2] && radBTOldText.Checked) || (tabSearch.SelectedTab == tabSearch.TabPages[4] && radNRSV.Checked))
+                if ((tabSearch.SelectedTab == tabSearch.TabPages[0] && radOldText.Checked) || (tabSearch.SelectedTab == tabSearch.TabPages[1] && radBOldTranslation.Checked) || (tabSearch.SelectedTab == tabSearch.TabPages[2] && radBTOldText.Checked) || (tabSearch.SelectedTab == tabSearch.TabPages[4] && radNAB.Checked))
                 {
                     //Load Bible in MD5Traditional font
                     if (EngishBible == false)

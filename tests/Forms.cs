@@ -1,13 +1,36 @@
 using System;
+using System.Collections;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: AssemblyFixture(typeof(The.Holy.Bible.Tests.MonoKerningCache))]
 
 namespace The.Holy.Bible.Tests
 {
+    /// <summary>
+    /// Mono 6.8's RichTextBox caches, per font, whether a line needs kerning, and adds the same
+    /// font twice when wrapping replaces a line's first tag; the second Add throws while a form
+    /// whose rich text was built before it was shown (About box, Help) is being shown. This lets
+    /// the repeated Add through, so the tests reach the program's own code.
+    /// </summary>
+    public class MonoKerningCache
+    {
+        class Table : Hashtable
+        {
+            public override void Add(object key, object value) { this[key] = value; }
+        }
+
+        public MonoKerningCache()
+        {
+            var cache = typeof(Form).Assembly.GetType("System.Windows.Forms.Line")?
+                .GetField("kerning_fonts", BindingFlags.NonPublic | BindingFlags.Static);
+            if (cache != null) cache.SetValue(null, new Table());
+        }
+    }
+
     /// <summary>
     /// Reaches the forms' private controls and handlers, and answers modal dialogs.
     /// </summary>
