@@ -55,10 +55,11 @@ namespace The.Holy.Bible.Tests
         public static void WithDialog<TDialog>(Action trigger, Action<TDialog> answer) where TDialog : Form
         {
             bool answered = false;
+            var before = Application.OpenForms.Cast<Form>().ToList();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                var dialog = Application.OpenForms.OfType<TDialog>().FirstOrDefault(f => f.Visible);
+                var dialog = Application.OpenForms.OfType<TDialog>().FirstOrDefault(f => f.Visible && !before.Contains(f));
                 if (dialog == null) return;
                 timer.Stop();
                 try { answer(dialog); answered = true; }
