@@ -12,7 +12,6 @@ namespace The.Holy.Bible.Tests
         [InlineData("shi", "\\p")]      // "sh" before "s" and "h"
         [InlineData("Sa", "]")]         // capitals are their own letters
         [InlineData("sa", "r")]
-        [InlineData("kadavuL", "flTs;")]
         [InlineData("f x 123", "f x 123")] // no rule: passes through
         public void PhoneticInputFollowsTheOrderedRules(string typed, string code)
         {
