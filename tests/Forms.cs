@@ -11,10 +11,10 @@ using Xunit;
 namespace The.Holy.Bible.Tests
 {
     /// <summary>
-    /// Mono 6.8's RichTextBox caches, per font, whether a line needs kerning, and adds the same
-    /// font twice when wrapping replaces a line's first tag; the second Add throws while a form
-    /// whose rich text was built before it was shown (About box, Help) is being shown. This lets
-    /// the repeated Add through, so the tests reach the program's own code.
+    /// Mono 6.8's RichTextBox caches, per font, whether a line needs kerning, and can add the same
+    /// font twice; the second Add throws while a form whose rich text was built before it was
+    /// shown (About box, Help) is being shown. This lets the repeated Add through, so the tests
+    /// reach the program's own code.
     /// </summary>
     public class MonoKerningCache
     {
@@ -32,7 +32,7 @@ namespace The.Holy.Bible.Tests
     }
 
     /// <summary>
-    /// Reaches the forms' private controls and handlers, and answers modal dialogs.
+    /// Reaches the forms' private controls, and answers modal dialogs.
     /// </summary>
     static class Forms
     {
@@ -41,11 +41,6 @@ namespace The.Holy.Bible.Tests
         public static T Get<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, Private).GetValue(form);
-        }
-
-        public static object Call(object target, string method, params object[] args)
-        {
-            return target.GetType().GetMethod(method, Private).Invoke(target, args);
         }
 
         /// <summary>
