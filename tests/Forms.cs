@@ -1,33 +1,24 @@
 using System;
-using System.Collections;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
-[assembly: AssemblyFixture(typeof(The.Holy.Bible.Tests.MonoKerningCache))]
+[assembly: AssemblyFixture(typeof(The.Holy.Bible.Tests.ProgramStartUp))]
 
 namespace The.Holy.Bible.Tests
 {
     /// <summary>
-    /// Mono 6.8's RichTextBox caches, per font, whether a line needs kerning, and can add the same
-    /// font twice; the second Add throws while a form whose rich text was built before it was
-    /// shown (About box, Help) is being shown. This lets the repeated Add through, so the tests
-    /// reach the program's own code.
+    /// Runs the program's own start-up workaround for Mono's kerning cache before any test.
     /// </summary>
-    public class MonoKerningCache
+    public class ProgramStartUp
     {
-        class Table : Hashtable
+        public ProgramStartUp()
         {
-            public override void Add(object key, object value) { this[key] = value; }
-        }
-
-        public MonoKerningCache()
-        {
-            var cache = typeof(Form).Assembly.GetType("System.Windows.Forms.Line")?
-                .GetField("kerning_fonts", BindingFlags.NonPublic | BindingFlags.Static);
-            if (cache != null) cache.SetValue(null, new Table());
+            typeof(Aboutus).Assembly.GetType("The.Holy.Bible.Program")
+                .GetMethod("AllowRepeatedKerningFonts", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, null);
         }
     }
 
