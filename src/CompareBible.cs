@@ -202,8 +202,9 @@ namespace The.Holy.Bible
 
             // The item list was cleared above, so the index was -1 and this assignment always
             // raises SelectedIndexChanged, which loads the first book's verses. If neither file
-            // added a book, there is no index 0 to select.
-            cboBox.SelectedIndex = 0;
+            // added a book, the list stays empty.
+            if (cboBox.Items.Count > 0)
+                cboBox.SelectedIndex = 0;
 
 
         }
@@ -404,6 +405,7 @@ namespace The.Holy.Bible
 
             Form f = new SearchForm(strSearchText, strBibleName);
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void copyToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -444,6 +446,7 @@ namespace The.Holy.Bible
 
             Form f = new SearchForm(strSearchText, strBibleName);
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void btnSearch_Click(object sender, EventArgs e)
@@ -451,6 +454,7 @@ namespace The.Holy.Bible
             // Opens the search with no text and the "old" edition, whatever each side shows.
             Form f = new SearchForm("", "old");
             f.ShowDialog();
+            f.Dispose();
         }
 
     }

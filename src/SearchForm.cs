@@ -41,7 +41,8 @@ namespace The.Holy.Bible
             radBOldTranslation.Checked = true;
             radBTOldText.Checked = true;
             LoadDropdowns(false);
-            cboOldBible.SelectedIndex = 0;
+            if (cboOldBible.Items.Count > 0)
+                cboOldBible.SelectedIndex = 0;
             cboNewBible.SelectedIndex = cboNewBible.Items.Count - 1;
             txtSearchUnicode.Focus();
 
@@ -222,10 +223,11 @@ namespace The.Holy.Bible
                 cboNewBible.Font = new System.Drawing.Font("Arial", 11, FontStyle.Regular);
             }
 
-            // The list must hold at least one book: setting SelectedIndex to 0 on an empty
-            // ComboBox throws ArgumentOutOfRangeException. The end combo goes to the last book, so
-            // a fresh load covers the whole range.
-            cboOldBible.SelectedIndex = 0;
+            // Index 0 is set only when the list holds a book: on an empty ComboBox it throws
+            // ArgumentOutOfRangeException. The end combo goes to the last book, so a fresh load
+            // covers the whole range.
+            if (cboOldBible.Items.Count > 0)
+                cboOldBible.SelectedIndex = 0;
             cboNewBible.SelectedIndex = cboNewBible.Items.Count - 1;
         }
 
@@ -267,6 +269,8 @@ namespace The.Holy.Bible
                 // separate vowel letter at the end. The "sh" group must also run before the "s"
                 // group and the "h" group further down, or "sh" would split into those two
                 // letters.
+                // "sri" runs before the "s" and "r" groups, which would split it.
+                ReturnValue = ReturnValue.Replace("sri", "ஸ்ரீ");
                 ReturnValue = ReturnValue.Replace("shau", "ஷெள");
                 ReturnValue = ReturnValue.Replace("shO", "ஷோ");
                 ReturnValue = ReturnValue.Replace("shoo", "ஷோ");
@@ -322,7 +326,7 @@ namespace The.Holy.Bible
                 ReturnValue = ReturnValue.Replace("kau", "கௌ");
                 ReturnValue = ReturnValue.Replace("kO", "கோ");
                 ReturnValue = ReturnValue.Replace("koo", "கோ");
-                ReturnValue = ReturnValue.Replace("ko", "கோ");
+                ReturnValue = ReturnValue.Replace("ko", "கொ");
 
                 ReturnValue = ReturnValue.Replace("kai", "கை");
                 ReturnValue = ReturnValue.Replace("kE", "கே");
@@ -428,7 +432,7 @@ namespace The.Holy.Bible
                 ReturnValue = ReturnValue.Replace("s", "ச்");
 
                 ReturnValue = ReturnValue.Replace("njau", "ஞௌ");
-                ReturnValue = ReturnValue.Replace("njO", "ஞொ");
+                ReturnValue = ReturnValue.Replace("njO", "ஞோ");
                 ReturnValue = ReturnValue.Replace("njoo", "ஞோ");
                 ReturnValue = ReturnValue.Replace("njo", "ஞொ");
 
@@ -646,7 +650,7 @@ namespace The.Holy.Bible
                 ReturnValue = ReturnValue.Replace("mau", "மெள");
                 ReturnValue = ReturnValue.Replace("mO", "மோ");
                 ReturnValue = ReturnValue.Replace("moo", "மோ");
-                ReturnValue = ReturnValue.Replace("mo", "மோ");
+                ReturnValue = ReturnValue.Replace("mo", "மொ");
 
                 ReturnValue = ReturnValue.Replace("mai", "மை");
                 ReturnValue = ReturnValue.Replace("mE", "மே");
@@ -885,7 +889,6 @@ namespace The.Holy.Bible
 
                 ReturnValue = ReturnValue.Replace("j", "ஜ்");
 
-                ReturnValue = ReturnValue.Replace("sri", "ஸ்ரீ");
                 // The independent vowel letters come after every consonant group, so any vowel
                 // that follows a consonant has already been folded into that consonant's form.
                 // Only a vowel at the start of a word or after another vowel is left for these
@@ -938,6 +941,8 @@ namespace The.Holy.Bible
                 //Convert from unicode to Non-Unicode
 
                 //Second go around
+                // "ஸ்ரீ" runs before the "ஸ" and "ர" groups, which would split it.
+                ReturnValue = ReturnValue.Replace("ஸ்ரீ", "=");
                 ReturnValue = ReturnValue.Replace("ஜௌ", "n[s");
                 // Stage two. Every pattern in a group starts with that group's consonant, and
                 // every output is Latin, so one group cannot affect another; only the order inside
@@ -1385,7 +1390,7 @@ namespace The.Holy.Bible
                 ReturnValue = ReturnValue.Replace("ஹா", "`h");
                 ReturnValue = ReturnValue.Replace("ஹி", "`p");
                 ReturnValue = ReturnValue.Replace("ஹீ", "`P");
-                ReturnValue = ReturnValue.Replace("ஹு", "{`");
+                ReturnValue = ReturnValue.Replace("ஹு", "`{");
                 ReturnValue = ReturnValue.Replace("ஹூ", "`_");
                 ReturnValue = ReturnValue.Replace("ஹெ", "n`");
                 ReturnValue = ReturnValue.Replace("ஹே", "N`");
@@ -1438,7 +1443,6 @@ namespace The.Holy.Bible
                 ReturnValue = ReturnValue.Replace("ஓ", "X");
                 ReturnValue = ReturnValue.Replace("ஔ", "xs");
                 ReturnValue = ReturnValue.Replace("ஃ", "/");
-                ReturnValue = ReturnValue.Replace("ஸ்ரீ", "=");
             }
             return ReturnValue;
         }
@@ -1892,7 +1896,8 @@ namespace The.Holy.Bible
                 txtSearchContentUnicode.Text = "";
             }
 
-            cboOldBible.SelectedIndex = 0;
+            if (cboOldBible.Items.Count > 0)
+                cboOldBible.SelectedIndex = 0;
             cboNewBible.SelectedIndex = cboNewBible.Items.Count - 1;
 
             rtfSearchResult.Text = "";
@@ -2404,6 +2409,7 @@ namespace The.Holy.Bible
         {
             HelpForm frm = new HelpForm();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>

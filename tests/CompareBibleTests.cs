@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -37,6 +38,18 @@ namespace The.Holy.Bible.Tests
                 Assert.Equal("", left.Text);
                 Assert.Empty(leftBooks.Items);
                 Assert.Equal("", right.Text);
+                Assert.Empty(rightBooks.Items);
+
+                // With the data files missing, an edition and the search list no book.
+                var data = Application.StartupPath + "/Bible";
+                Directory.Move(data, data + ".hidden");
+                try
+                {
+                    rightBible.SelectedIndex = 3;
+                    WithDialog<SearchForm>(() => Get<Button>(form, "btnSearch").PerformClick(),
+                        search => Assert.Empty(Get<ComboBox>(search, "cboOldBible").Items));
+                }
+                finally { Directory.Move(data + ".hidden", data); }
                 Assert.Empty(rightBooks.Items);
             }
         }

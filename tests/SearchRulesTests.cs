@@ -12,6 +12,7 @@ namespace The.Holy.Bible.Tests
         [InlineData("shi", "\\p")]      // "sh" before "s" and "h"
         [InlineData("Sa", "]")]         // capitals are their own letters
         [InlineData("sa", "r")]
+        [InlineData("komo", "nfhnkh")]  // a short "o" gives the short vowel
         [InlineData("f x 123", "f x 123")] // no rule: passes through
         public void PhoneticInputFollowsTheOrderedRules(string typed, string code)
         {

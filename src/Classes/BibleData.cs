@@ -52,15 +52,18 @@ namespace The.Holy.Bible.Classes
 						break;
 					}
 				}
-
-				// Clean up the resource reader.
-				rr.Close();
 			}
 			catch
 			{
 				// Any failure, such as a missing or malformed file or a null resourceName, ends
 				// here and returns empty.
 				returnValue = "";
+			}
+			finally
+			{
+				// Clean up the resource reader.
+				if (rr != null)
+					rr.Close();
 			}
 
 			// Return the resource from resource artifact
