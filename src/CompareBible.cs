@@ -38,7 +38,7 @@ namespace The.Holy.Bible
             
             // Width / 2 is integer division, so for example 921 becomes 460. Width is the outer
             // form width, not the client width.
-            splitComparePanel.SplitterDistance = Convert.ToInt32(this.Width / 2);
+            splitComparePanel.SplitterDistance = this.Width / 2;
 
             cboSelectBibleLeft.Items.Add("- Select Bible -");
             cboSelectBibleLeft.Items.Add("RC Tamil Bible");
@@ -70,7 +70,7 @@ namespace The.Holy.Bible
 
         private void CompareBible_Resize(object sender, EventArgs e)
         {
-            splitComparePanel.SplitterDistance = Convert.ToInt32(this.Width / 2);
+            splitComparePanel.SplitterDistance = this.Width / 2;
         }
 
         private void cboSelectBibleLeft_SelectedIndexChanged(object sender, EventArgs e)
@@ -216,24 +216,23 @@ namespace The.Holy.Bible
         private void FillRichTextVerses(int BibleIndex, ComboBox cboBibleBox, ComboBox cboBox, RichTextBoxPrintCtrl.RichTextBoxPrintCtrl richTextField)
         {
             richTextField.Text = "";
-            string filePath = string.Empty;
-            string bookName = string.Empty; ;
+            string bookName = string.Empty;
             string chapterName = string.Empty;
 
             
 
             Item selectedItem = (Item)cboBox.SelectedItem;
-            bookName =  selectedItem.Value.Trim().ToString();
+            bookName =  selectedItem.Value.Trim();
 
             // FillBooksDropdown always adds items whose Name equals Value, so chapterName is
             // always empty here and the whole book is displayed.
-            if (bookName.ToString() == selectedItem.Name.Trim().ToString())
+            if (bookName == selectedItem.Name.Trim())
             {
                 chapterName = "";
             }
             else
             {
-                chapterName = selectedItem.Name.Trim().ToString();
+                chapterName = selectedItem.Name.Trim();
             }
 
 
@@ -286,7 +285,6 @@ namespace The.Holy.Bible
                 rtfBox.SelectionIndent = 16;
                 rtfBox.SelectionHangingIndent = 16;
 
-                StringBuilder verseText = new StringBuilder();
                 int chaptStart = 0;
                 string chapter = "";
 
@@ -340,7 +338,6 @@ namespace The.Holy.Bible
                             }
                         }
                         rtfBox.ReadOnly = true;
-                        verseText.ToString();
                     }
                 }
             }
@@ -380,9 +377,9 @@ namespace The.Holy.Bible
             string strBibleName = "";
 
             // With no selection, the search form opens with an empty search text.
-            if (!string.IsNullOrEmpty(richTextLeft.SelectedText.ToString()))
+            if (!string.IsNullOrEmpty(richTextLeft.SelectedText))
             {
-                strSearchText = richTextLeft.SelectedText.ToString();
+                strSearchText = richTextLeft.SelectedText;
             }
 
             // Maps the left edition to the name passed to SearchForm. Index 1 and the placeholder
@@ -423,9 +420,9 @@ namespace The.Holy.Bible
             string strSearchText = "";
             string strBibleName = "";
 
-            if (!string.IsNullOrEmpty(richTextRight.SelectedText.ToString()))
+            if (!string.IsNullOrEmpty(richTextRight.SelectedText))
             {
-                strSearchText = richTextRight.SelectedText.ToString();
+                strSearchText = richTextRight.SelectedText;
             }
 
             switch (cboSelectBibleRight.SelectedIndex)

@@ -30,7 +30,7 @@ namespace The.Holy.Bible.Classes
 
 			// The file is looked up in the program's base folder, not the working directory, so it
 			// must ship beside the executable.
-			string xmlPath = System.AppDomain.CurrentDomain.BaseDirectory.ToString();
+			string xmlPath = System.AppDomain.CurrentDomain.BaseDirectory;
 
 			// Instantiate the ResourceReader
 			System.Resources.ResXResourceReader rr = null;
