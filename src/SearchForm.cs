@@ -1594,7 +1594,7 @@ namespace The.Holy.Bible
                                     // input reaches here only after ConvertFont.
                                     if (VerseDetails[Verse].InnerText.Contains(SearchWord))
                                     {
-                                        DisplaySearchResults(strBName, strBChapter, VerseDetails[Verse].Attributes["Id"].Value.ToString(), VerseDetails[Verse].InnerText, SearchWord, EnglishBible);
+                                        DisplaySearchResults(strBName, strBChapter, VerseDetails[Verse].Attributes["Id"].Value, VerseDetails[Verse].InnerText, SearchWord, EnglishBible);
                                         TotalResults++;
                                     }
                                 }
@@ -1603,7 +1603,7 @@ namespace The.Holy.Bible
                                     // English compares lowercased copies, so case is ignored.
                                     if (VerseDetails[Verse].InnerText.ToLower().Contains(SearchWord.ToLower()))
                                     {
-                                        DisplaySearchResults(strBName, strBChapter, VerseDetails[Verse].Attributes["Id"].Value.ToString(), VerseDetails[Verse].InnerText, SearchWord, EnglishBible);
+                                        DisplaySearchResults(strBName, strBChapter, VerseDetails[Verse].Attributes["Id"].Value, VerseDetails[Verse].InnerText, SearchWord, EnglishBible);
                                         TotalResults++;
                                     }
                                 }
@@ -1666,7 +1666,7 @@ namespace The.Holy.Bible
                                 {
                                     if (VerseDetails[Verse].InnerText.Contains(SearchWord))
                                     {
-                                        DisplaySearchResults(strBName, strBChapter, VerseDetails[Verse].Attributes["Id"].Value.ToString(), VerseDetails[Verse].InnerText, SearchWord, EnglishBible);
+                                        DisplaySearchResults(strBName, strBChapter, VerseDetails[Verse].Attributes["Id"].Value, VerseDetails[Verse].InnerText, SearchWord, EnglishBible);
                                         TotalResults++;
                                     }
                                 }
@@ -1674,7 +1674,7 @@ namespace The.Holy.Bible
                                 {
                                     if (VerseDetails[Verse].InnerText.ToLower().Contains(SearchWord.ToLower()))
                                     {
-                                        DisplaySearchResults(strBName, strBChapter, VerseDetails[Verse].Attributes["Id"].Value.ToString(), VerseDetails[Verse].InnerText, SearchWord, EnglishBible);
+                                        DisplaySearchResults(strBName, strBChapter, VerseDetails[Verse].Attributes["Id"].Value, VerseDetails[Verse].InnerText, SearchWord, EnglishBible);
                                         TotalResults++;
                                     }
                                 }
@@ -1718,8 +1718,6 @@ namespace The.Holy.Bible
 
             // Example header: book "X", chapter "3", verse "16" gives "X-3:16: ".
             rtfSearchResult.AppendText(BookName + "-" + ChapterName + ":" + VerseId + ": ");
-            StartingPos = 0;
-            SearchFlag = true;
             // Each pass appends the text before the next match, then the match, and then drops
             // both from DisplayText. Example: "abcab" with "ab" appends "" and a red "ab" and
             // leaves "cab", then appends "c" and a red "ab" and leaves "", which stops the loop.
@@ -1882,7 +1880,6 @@ namespace The.Holy.Bible
             }
             else if (tabSearch.SelectedTab == tabSearch.TabPages[2])
             {
-                txtSearchButtonText.Text = "";
                 txtSearchButtonText.Text = "";
             }
             else if (tabSearch.SelectedTab == tabSearch.TabPages[1])
