@@ -121,12 +121,12 @@ namespace The.Holy.Bible
 
         /// <summary>
         /// Refills both range combos with the book Ids from the first file and then the second,
-        /// sets their font, and resets the range to the whole list. EngishBible only chooses
+        /// sets their font, and resets the range to the whole list. EnglishBible only chooses
         /// between Tamil and English file names. Which variant loads follows the selected tab and
         /// its radio button; on the help tab, index 3, the else branches always run. Every reload
         /// discards the range the user had chosen.
         /// </summary>
-        private void LoadDropdowns(bool EngishBible)
+        private void LoadDropdowns(bool EnglishBible)
         {
             // Both combos hold the same list. The first picks the starting book and the second the
             // ending book, by index.
@@ -141,7 +141,7 @@ namespace The.Holy.Bible
                 if ((tabSearch.SelectedTab == tabSearch.TabPages[0] && radOldText.Checked) || (tabSearch.SelectedTab == tabSearch.TabPages[1] && radBOldTranslation.Checked) || (tabSearch.SelectedTab == tabSearch.TabPages[2] && radBTOldText.Checked) || (tabSearch.SelectedTab == tabSearch.TabPages[4] && radNAB.Checked))
                 {
                     //Load Bible in MD5Traditional font
-                    if (EngishBible == false)
+                    if (EnglishBible == false)
                         xmldoc.Load(Application.StartupPath + BibleData.GetDataFromResourceFile("OldTestament_OldText"));
                     else
                         xmldoc.Load(Application.StartupPath + BibleData.GetDataFromResourceFile("nab_ot"));
@@ -149,7 +149,7 @@ namespace The.Holy.Bible
                 else
                 {
                     //Load Bible in Bamini font
-                    if (EngishBible == false)
+                    if (EnglishBible == false)
                         xmldoc.Load(Application.StartupPath + BibleData.GetDataFromResourceFile("OldTestament_NewText"));
                     else
                         xmldoc.Load(Application.StartupPath + BibleData.GetDataFromResourceFile("nrsv_ot"));
@@ -180,7 +180,7 @@ namespace The.Holy.Bible
                 if ((tabSearch.SelectedTab == tabSearch.TabPages[0] && radOldText.Checked) || (tabSearch.SelectedTab == tabSearch.TabPages[1] && radBOldTranslation.Checked) || (tabSearch.SelectedTab == tabSearch.TabPages[2] && radBTOldText.Checked) || (tabSearch.SelectedTab == tabSearch.TabPages[4] && radNAB.Checked))
                 {
                     //Load Bible in MD5Traditional font
-                    if (EngishBible == false)
+                    if (EnglishBible == false)
                         xmldoc.Load(Application.StartupPath + BibleData.GetDataFromResourceFile("NewTestament_OldText"));
                     else
                         xmldoc.Load(Application.StartupPath + BibleData.GetDataFromResourceFile("nab_nt"));
@@ -188,7 +188,7 @@ namespace The.Holy.Bible
                 else
                 {
                     //Load Bible in Bamini font
-                    if (EngishBible == false)
+                    if (EnglishBible == false)
                         xmldoc.Load(Application.StartupPath + BibleData.GetDataFromResourceFile("NewTestament_NewText"));
                     else
                         xmldoc.Load(Application.StartupPath + BibleData.GetDataFromResourceFile("nrsv_nt"));
@@ -212,7 +212,7 @@ namespace The.Holy.Bible
             }
             
             // Tamil book names are legacy-encoded and only read as Tamil in the legacy font.
-            if (!EngishBible)
+            if (!EnglishBible)
             {
                 cboOldBible.Font = new System.Drawing.Font("ABible2", 12, FontStyle.Regular);
                 cboNewBible.Font = new System.Drawing.Font("ABible2", 12, FontStyle.Regular);
@@ -1521,7 +1521,7 @@ namespace The.Holy.Bible
             int FromValue = cboOldBible.SelectedIndex;
             int ToValue = cboNewBible.SelectedIndex;
 
-            //Issue10 fix - If the user tries to select to a book before they start with.
+            //If the user tries to select to a book before they start with.
             if (ToValue < FromValue)
             {
                 // ToValue is read from the combo again because FromValue already holds the old
