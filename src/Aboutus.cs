@@ -147,19 +147,19 @@ namespace The.Holy.Bible
                 // characters would need percent-encoding first.
                 urlBuilder.Append("?Subject=Feedback");
 
-                var url = new System.Diagnostics.Process();
-                url.StartInfo.FileName = urlBuilder.ToString();
+                var mailProcess = new System.Diagnostics.Process();
+                mailProcess.StartInfo.FileName = urlBuilder.ToString();
                 // The mailto URI is not a program, so the shell must hand it to the default mail
                 // handler. With UseShellExecute false, Start would try to run it as a file and
                 // fail.
-                url.StartInfo.UseShellExecute = true;
+                mailProcess.StartInfo.UseShellExecute = true;
                 // Output redirection is only allowed when UseShellExecute is false, so this must
                 // stay false while the shell launches the URI.
-                url.StartInfo.RedirectStandardOutput = false;
-                url.Start();
+                mailProcess.StartInfo.RedirectStandardOutput = false;
+                mailProcess.Start();
                 // Dispose only releases this Process object; the mail client it started keeps
                 // running.
-                url.Dispose();
+                mailProcess.Dispose();
             }
             catch
             {}
